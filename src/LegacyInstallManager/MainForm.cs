@@ -224,8 +224,7 @@ namespace LegacyInstallManager
 
         private void oldMapbtn_Click(object sender, EventArgs e)
         {
-            // Items are FileInfo objects, whose string form is the file name used as the editor
-            // argument.
+            // Items are the map file names, used as the editor argument.
             string sName = Convert.ToString(MapCombo.SelectedItem);
 
             try
@@ -264,7 +263,7 @@ namespace LegacyInstallManager
                     //loop the directory and add the entries to the list
                     foreach (FileInfo myFile in myDirectoryFiles)
                     {
-                        MapCombo.Items.Add(myFile);
+                        MapCombo.Items.Add(myFile.Name);
                     }
 
                     //If one map or more is found, it will add those into the combo box and select the 1st entry automatically.

@@ -37,9 +37,9 @@ namespace STLegacyManager
                 // A null resolver stops external DTDs and entities in import files from being
                 // fetched.
                 oDoc.XmlResolver = null;
-                oDoc.Load("import//" + Convert.ToString(ficurrent));
+                oDoc.Load("import//" + ficurrent.Name);
                 XmlElement root = oDoc.DocumentElement;
-                if (sName == root.GetAttribute("name")) { sreturn = Convert.ToString(ficurrent); break; }
+                if (sName == root.GetAttribute("name")) { sreturn = ficurrent.Name; break; }
             }
             return sreturn;
         }
@@ -66,13 +66,13 @@ namespace STLegacyManager
                 FileInfo[] fiArr = di.GetFiles("*.xml");
                 foreach(FileInfo ficurrent in fiArr)
                 {
-                    temp = Convert.ToString(ficurrent);
+                    temp = ficurrent.Name;
 
                     string name = "Stock Ships";
 
                     XmlDocument oDoc = new XmlDocument();
                     oDoc.XmlResolver = null;
-                    oDoc.Load("import//" + Convert.ToString(ficurrent));
+                    oDoc.Load("import//" + ficurrent.Name);
                     XmlElement root = oDoc.DocumentElement;
                     name = root.GetAttribute("name");
                     // Packs named "Stock Ships" are never offered for import.
