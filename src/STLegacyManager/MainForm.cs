@@ -58,7 +58,6 @@ namespace STLegacyManager
         {
             Install.Remove(Convert.ToString(DirectoryCombo.SelectedItem));
             RefreshInstallList(true);
-            RefreshRaceList(true);
         }
 
         private void addRaceToolStripMenuItem_Click(object sender, EventArgs e)
@@ -153,6 +152,8 @@ namespace STLegacyManager
                     {
                         slotGB.Enabled = false;
                         stldirectory = null;
+                        // No install is selected, so this empties the race and class lists.
+                        RefreshRaceList(true);
                     }
                 }
                 catch (Exception)
