@@ -67,6 +67,13 @@ namespace Tests
             Assert.Equal(new[] { "Game" }, Nodes("config.xml", "myInstalls/Install"));
             Assert.Equal(new[] { "a.sol", "b.sol" }, Items(main, "MapCombo").OrderBy(m => m));
             Assert.True(File.Exists(Path.Combine(game, "unsupportedextension_mapedit")));
+
+            WriteConfig("Locked", Folder("locked", "unsupportedextension_mapedit/x"), "Game", game);
+            main = Show(new L.MainForm());
+            Assert.Equal(new[] { "Locked", "Game" }, Nodes("config.xml", "myInstalls/Install"));
+            ComboBox installs = Get<ComboBox>(main, "DirectoryCombo");
+            installs.SelectedItem = "Game";
+            Assert.Equal(1, Run(() => installs.SelectedItem = "Locked"));
         }
 
         [Fact]

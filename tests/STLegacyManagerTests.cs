@@ -144,6 +144,12 @@ namespace Tests
 
             Assert.Equal(new[] { "Ent", "Tos" }, Nodes("shipconfig.xml", "myShips/Ship"));
             Assert.Empty(Items(main, "ClassCombo"));
+
+            File.WriteAllText("import/stockships.xml", "<Import");
+            File.WriteAllText("stockships.xml", "");
+            Menu(main, "importShipsToolStripMenuItem");
+            Assert.False(File.Exists("import/stockships.xml"));
+            Assert.True(File.Exists("stockships.xml"));
         }
 
         static List<string> Import(MainForm main, string pack)

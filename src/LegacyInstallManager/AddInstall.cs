@@ -19,10 +19,14 @@ namespace LegacyInstallManager
 
         private void browseBtn_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog myLocation = new FolderBrowserDialog();
-            myLocation.ShowDialog();
-            // If the dialog is cancelled, SelectedPath is empty and the text box is cleared.
-            textPath.Text = Convert.ToString(myLocation.SelectedPath);
+            using (FolderBrowserDialog myLocation = new FolderBrowserDialog())
+            {
+                // If the dialog is cancelled, the text box keeps its path.
+                if (myLocation.ShowDialog() == DialogResult.OK)
+                {
+                    textPath.Text = Convert.ToString(myLocation.SelectedPath);
+                }
+            }
         }
 
         private void addBtn_Click(object sender, EventArgs e)

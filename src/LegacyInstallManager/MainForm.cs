@@ -69,10 +69,18 @@ namespace LegacyInstallManager
             {
                 stldirectory = sInstallPath;
                 // An empty marker file is created in the install folder the first time it is
-                // selected; Close releases the handle File.Create returns.
+                // selected; Close releases the handle File.Create returns. A folder that can't be
+                // written to shows the error and stays selected.
                 if (System.IO.File.Exists(sInstallPath + "\\unsupportedextension_mapedit") == false)
                 {
-                    System.IO.File.Create(sInstallPath + "\\unsupportedextension_mapedit").Close();
+                    try
+                    {
+                        System.IO.File.Create(sInstallPath + "\\unsupportedextension_mapedit").Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("Error: " + ex.Message);
+                    }
                 }
             }
             else
@@ -125,9 +133,9 @@ namespace LegacyInstallManager
                 Process myProc = new Process();
                 myProc.StartInfo.WorkingDirectory = stldirectory;
                 myProc.StartInfo.FileName = "Legacy.exe";
-                // The typed name is passed unquoted, so a name containing spaces reaches the game
-                // as several arguments.
-                myProc.StartInfo.Arguments = "/edit " + MapBox.Text;
+                // The typed name is quoted, so a name containing spaces reaches the game as one
+                // argument.
+                myProc.StartInfo.Arguments = "/edit \"" + MapBox.Text + "\"";
                 myProc.Start();
             }
             catch (System.IO.FileNotFoundException ex)
@@ -214,8 +222,15 @@ namespace LegacyInstallManager
                     // the failed load.
                     RestoreXMLConfigFile();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    // A file that loaded is not corrupt: an error after the load, such as from the
+                    // selection handler, is shown and the stored installs stay.
+                    if (xdoc.DocumentElement != null)
+                    {
+                        MessageBox.Show("Error: " + ex.Message);
+                        return;
+                    }
                     MessageBox.Show("Error loading Configuration File! The file will be restored and all Installs will be lost!", "Error Reading File", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     RestoreXMLConfigFile();  
                 }
@@ -232,7 +247,7 @@ namespace LegacyInstallManager
                 Process myProc = new Process();
                 myProc.StartInfo.WorkingDirectory = stldirectory;
                 myProc.StartInfo.FileName = "Legacy.exe";
-                myProc.StartInfo.Arguments = "/edit " + sName;
+                myProc.StartInfo.Arguments = "/edit \"" + sName + "\"";
                 myProc.Start();
             }
             catch (System.IO.FileNotFoundException ex)

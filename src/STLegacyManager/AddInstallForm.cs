@@ -18,10 +18,12 @@ namespace STLegacyManager {
         }
 
         private void browseBtn_Click(object sender, EventArgs e) {
-            var _location = new FolderBrowserDialog();
-            _location.ShowDialog();
-            // If the dialog is cancelled, SelectedPath is empty and the text box is cleared.
-            textPath.Text = Convert.ToString(_location.SelectedPath);
+            using (var _location = new FolderBrowserDialog()) {
+                // If the dialog is cancelled, the text box keeps its path.
+                if (_location.ShowDialog() == DialogResult.OK) {
+                    textPath.Text = Convert.ToString(_location.SelectedPath);
+                }
+            }
         }
 
         private void addBtn_Click(object sender, EventArgs e) {

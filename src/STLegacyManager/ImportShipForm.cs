@@ -89,7 +89,7 @@ namespace STLegacyManager
                     MessageBox.Show("Error Reading file " + temp + "!");
                     if (temp == "stockships.xml")
                     {
-                        File.Delete(temp);
+                        File.Delete("import//" + temp);
                     }
                 }
                 
