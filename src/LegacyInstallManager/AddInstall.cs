@@ -24,7 +24,7 @@ namespace LegacyInstallManager
                 // If the dialog is cancelled, the text box keeps its path.
                 if (myLocation.ShowDialog() == DialogResult.OK)
                 {
-                    textPath.Text = Convert.ToString(myLocation.SelectedPath);
+                    textPath.Text = myLocation.SelectedPath;
                 }
             }
         }

@@ -162,9 +162,7 @@ namespace LegacyInstallManager
             //Restores the file to default values.
             System.Xml.XmlDocument xdoc = new System.Xml.XmlDocument();
             // Rebuilds an empty myInstalls root; every stored install is discarded.
-            string configuredSpace = null;
-
-            configuredSpace = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n";
+            string configuredSpace = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n";
             configuredSpace += "<myInstalls>\n";
             configuredSpace += "</myInstalls>";
 
@@ -311,7 +309,6 @@ namespace LegacyInstallManager
             System.Xml.XmlDocument xdoc = new System.Xml.XmlDocument();
             xdoc.XmlResolver = null;
             xdoc.Load("config.xml");
-            System.Xml.XmlNode root = xdoc.DocumentElement;
             System.Xml.XmlNodeList nodes = xdoc.SelectNodes("myInstalls//Install");
 
             foreach (System.Xml.XmlElement node in nodes)
@@ -320,7 +317,7 @@ namespace LegacyInstallManager
                 {
                     // Only the first Install with a matching text is used; duplicates after it are
                     // ignored.
-                    sInstallPath = Convert.ToString(node.GetAttribute("stlpath"));
+                    sInstallPath = node.GetAttribute("stlpath");
                     break; //we found what we were looking for, no point to loop more.
                 }
             }

@@ -21,7 +21,7 @@ namespace STLegacyManager {
             using (var _location = new FolderBrowserDialog()) {
                 // If the dialog is cancelled, the text box keeps its path.
                 if (_location.ShowDialog() == DialogResult.OK) {
-                    textPath.Text = Convert.ToString(_location.SelectedPath);
+                    textPath.Text = _location.SelectedPath;
                 }
             }
         }

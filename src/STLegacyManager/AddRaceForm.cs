@@ -29,7 +29,7 @@ namespace STLegacyManager
             // so it counts as blank.
             if (Convert.ToString(this.InstallCombo.SelectedItem) != "" && this.RaceTxtBox.Text != "")        // Check for blank fields
             {
-                Race.Add(Convert.ToString(this.InstallCombo.SelectedItem).ToString(), this.RaceTxtBox.Text);
+                Race.Add(Convert.ToString(this.InstallCombo.SelectedItem), this.RaceTxtBox.Text);
                 // Refresh the main form's list before closing so the new race shows there.
                 myMainForm.RefreshRaceList(true);
                 Close();

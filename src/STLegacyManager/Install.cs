@@ -14,7 +14,6 @@ namespace STLegacyManager {
             var _doc = new XmlDocument();
             try {
                 _doc.Load("installconfig.xml");
-                var _root = _doc.DocumentElement;
                 var _nodeList = _doc.SelectNodes("myInstalls//Install");
                 foreach (XmlElement _node in _nodeList) {
                     if (_node.InnerText == sName) {

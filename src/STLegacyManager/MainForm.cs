@@ -239,7 +239,7 @@ namespace STLegacyManager
             {
                 if (node.InnerText == sName)
                 {
-                    sInstallPath = Convert.ToString(node.GetAttribute("path"));
+                    sInstallPath = node.GetAttribute("path");
                     break; //we found what we were looking for, no point to loop more.
                 }
             }

@@ -11,7 +11,6 @@ namespace STLegacyManager {
         public static void Import(string sInstallName, string sImpFile) {
             var _doc = new XmlDocument();
             _doc.Load(sImpFile);
-            var _root = _doc.DocumentElement;
             var _nodeList = _doc.SelectNodes("Import//Races//Race");
             foreach (XmlElement _node in _nodeList) {
                 string _race = _node.InnerText;

@@ -123,7 +123,6 @@ namespace STLegacyManager
                 myShip.Load("shipconfig.xml");
                 ClassCombo.Items.Clear();
 
-                XmlNode root = myShip.DocumentElement;
                 XmlNodeList myShipList = myShip.SelectNodes("myShips//Ship");
                 foreach (XmlElement xeClass in myShipList)
                 {

@@ -14,7 +14,6 @@ namespace STLegacyManager {
             try {
                 var _doc = new XmlDocument();
                 _doc.Load(sImpFile);
-                var _root = _doc.DocumentElement;
                 var _nodeList = _doc.SelectNodes("Import//Ships//Ship");
                 foreach (XmlElement _node in _nodeList) {
                     string _odf = _node.GetAttribute("odf");

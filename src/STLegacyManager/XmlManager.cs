@@ -14,7 +14,6 @@ namespace STLegacyManager {
             var _doc = new XmlDocument();
             try {
                 _doc.Load("shipconfig.xml");
-                var _root = _doc.DocumentElement;
                 var _nodeList = _doc.SelectNodes("myShips//Ship");
                 foreach (XmlElement _node in _nodeList) {
                     if (_node.InnerText == sShipName && _node.GetAttribute("Install") == sInstallName) {
