@@ -162,11 +162,11 @@ namespace LegacyInstallManager
             //Restores the file to default values.
             System.Xml.XmlDocument xdoc = new System.Xml.XmlDocument();
             // Rebuilds an empty myInstalls root; every stored install is discarded.
-            string configuredSpace = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n";
-            configuredSpace += "<myInstalls>\n";
-            configuredSpace += "</myInstalls>";
+            string defaultConfig = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n";
+            defaultConfig += "<myInstalls>\n";
+            defaultConfig += "</myInstalls>";
 
-            xdoc.LoadXml(configuredSpace);
+            xdoc.LoadXml(defaultConfig);
             xdoc.Save("config.xml");
 
         }

@@ -36,8 +36,8 @@ namespace STLegacyManager
             }
             else
             {
-                var blank = MessageBox.Show("You have not choosen an Install and/or entered a race name. Try Again?", "Error", MessageBoxButtons.RetryCancel);
-                if (blank == DialogResult.Cancel)
+                var result = MessageBox.Show("You have not choosen an Install and/or entered a race name. Try Again?", "Error", MessageBoxButtons.RetryCancel);
+                if (result == DialogResult.Cancel)
                 {
                     Close();
                 }
@@ -55,9 +55,9 @@ namespace STLegacyManager
                 doc.Load("installconfig.xml");      // Load the xml
                 // The "//" matches Install elements at any depth below the myInstalls root.
                 var nodes = doc.SelectNodes("myInstalls//Install");    // Get the installs
-                foreach (XmlElement toonNode in nodes)
+                foreach (XmlElement xeInstall in nodes)
                 {
-                    this.InstallCombo.Items.Add(toonNode.InnerText);    // Add the installs to the combobox
+                    this.InstallCombo.Items.Add(xeInstall.InnerText);    // Add the installs to the combobox
                 }
 
                 // An install list with no entries leaves nothing selected, so clicking Add shows

@@ -190,8 +190,8 @@ namespace STLegacyManager
                 }
                 catch (Exception)
                 {
-                    DialogResult findXML = MessageBox.Show("XML File cannot be read. Do you want to restore the file (All data will be lost!).", "Error", MessageBoxButtons.YesNo);
-                    if (findXML == DialogResult.Yes)
+                    DialogResult result = MessageBox.Show("XML File cannot be read. Do you want to restore the file (All data will be lost!).", "Error", MessageBoxButtons.YesNo);
+                    if (result == DialogResult.Yes)
                     {
                         RestoreXMLRaceConfigFile();
                     }
@@ -219,8 +219,8 @@ namespace STLegacyManager
             }
             catch (Exception)
             {
-                DialogResult findXML = MessageBox.Show("XML File cannot be read. Do you want to restore the file (All data will be lost!).", "Error", MessageBoxButtons.YesNo);
-                if (findXML == DialogResult.Yes)
+                DialogResult result = MessageBox.Show("XML File cannot be read. Do you want to restore the file (All data will be lost!).", "Error", MessageBoxButtons.YesNo);
+                if (result == DialogResult.Yes)
                 {
                     RestoreXMLShipConfigFile();
                 }

@@ -10,7 +10,7 @@ namespace STLegacyManager
     static class Program
     {
         /// <summary>
-        /// The main entry pint for the application.
+        /// The main entry point for the application.
         /// </summary>
         [STAThread]
         static void Main()

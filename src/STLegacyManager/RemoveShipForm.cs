@@ -9,10 +9,8 @@ namespace STLegacyManager
     {
 
 
-        // Fields
         private MainForm myMainForm;
 
-        // Methods
         public RemoveShipForm()
         {
             InitializeComponent();
@@ -47,8 +45,8 @@ namespace STLegacyManager
             {
                 // Any failure above, including a missing file or a malformed document, lands here;
                 // answering No leaves the install list empty but the form stays open.
-                DialogResult findXML = MessageBox.Show("XML File cannot be read. Do you want to restore the file (All data will be lost!).", "Error", MessageBoxButtons.YesNo);
-                if (findXML == DialogResult.Yes)
+                DialogResult result = MessageBox.Show("XML File cannot be read. Do you want to restore the file (All data will be lost!).", "Error", MessageBoxButtons.YesNo);
+                if (result == DialogResult.Yes)
                 {
                     myMainForm.RestoreXMLInstallConfigFile();
                     // After a restore the application exits instead of reloading, so the rebuilt
@@ -76,22 +74,22 @@ namespace STLegacyManager
 
                 RaceCombo.Items.Clear();
                 XmlNodeList myRaceList = myRace.SelectNodes("myRaces//Race");
-                foreach (XmlElement xeClass in myRaceList)
+                foreach (XmlElement xeRace in myRaceList)
                 {
                     // Convert.ToString turns a null selection into an empty string, so with no
                     // install selected only races with an empty or missing Install attribute
                     // match.
-                    if (xeClass.GetAttribute("Install") == Convert.ToString(InstallCombo.SelectedItem))
+                    if (xeRace.GetAttribute("Install") == Convert.ToString(InstallCombo.SelectedItem))
                     {
-                        RaceCombo.Items.Add(xeClass.InnerText);
+                        RaceCombo.Items.Add(xeRace.InnerText);
                     }
                 }
                 if (RaceCombo.Items.Count >= 1) { RaceCombo.SelectedIndex = 0; }
             }
             catch (Exception)
             {
-                DialogResult findXML = MessageBox.Show("XML File cannot be read. Do you want to restore the file (All data will be lost!).", "Error", MessageBoxButtons.YesNo);
-                if (findXML == DialogResult.Yes)
+                DialogResult result = MessageBox.Show("XML File cannot be read. Do you want to restore the file (All data will be lost!).", "Error", MessageBoxButtons.YesNo);
+                if (result == DialogResult.Yes)
                 {
                     myMainForm.RestoreXMLRaceConfigFile();
                     Application.Exit();
@@ -135,8 +133,8 @@ namespace STLegacyManager
             }
             catch (Exception)
             {
-                DialogResult findXML = MessageBox.Show("XML File cannot be read. Do you want to restore the file (All data will be lost!).", "Error", MessageBoxButtons.YesNo);
-                if (findXML == DialogResult.Yes)
+                DialogResult result = MessageBox.Show("XML File cannot be read. Do you want to restore the file (All data will be lost!).", "Error", MessageBoxButtons.YesNo);
+                if (result == DialogResult.Yes)
                 {
                     myMainForm.RestoreXMLShipConfigFile();
                     Application.Exit();
